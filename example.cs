@@ -1,0 +1,3 @@
+#:project src
+var sprite = VampClient.Resource.Images.GenerateImg.CreateSpriteFromBase64(args[0]);
+System.Console.WriteLine(sprite?.rect);
