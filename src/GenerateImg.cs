@@ -29,6 +29,7 @@ namespace VampClient.Resource.Images
 
                     return sprite;
                 }
+                UnityEngine.Object.Destroy(texture);
                 Debug.LogError("Failed to load texture from base64");
                 return null;
             }

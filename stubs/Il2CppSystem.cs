@@ -1,4 +1,4 @@
-// Stand-in for the game's Il2Cpp runtime: only what GenerateImg calls.
+// Stand-in for the Il2Cpp runtime.
 namespace Il2CppSystem
 {
     public static class Convert

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what GenerateImg calls; images decode through StbImageSharp.
+// Stand-in for the Unity engine.
 using StbImageSharp;
 
 namespace UnityEngine
@@ -6,6 +6,7 @@ namespace UnityEngine
     public enum FilterMode { Point }
     public record struct Rect(float x, float y, float width, float height);
     public record struct Vector2(float x, float y);
+    public class Object { public static void Destroy(object obj) { } }
 
     public class Texture2D(int width, int height)
     {
