@@ -22,12 +22,10 @@ namespace VampClient.Resource.Images
                 if (ImageConversion.LoadImage(texture, imageBytes))
                 {
                     // Sprite pivots at its centre, 100 pixels per unit.
-                    Sprite sprite = Sprite.Create(texture,
+                    return Sprite.Create(texture,
                         new Rect(0, 0, texture.width, texture.height),
                         new Vector2(0.5f, 0.5f),
                         100f);
-
-                    return sprite;
                 }
                 UnityEngine.Object.Destroy(texture);
                 Debug.LogError("Failed to load texture from base64");
